@@ -10,27 +10,8 @@ namespace TELSAFEN.Tests
     /// One test for each job of the program, through the window as it starts.
     /// </summary>
     [TestFixture]
-    public class JobTests
+    public class JobTests : WindowFixture
     {
-        MainForm form;
-
-        [SetUp]
-        public void SetUp()
-        {
-            Ui.ClearRegistry();
-        }
-
-        [TearDown]
-        public void TearDown()
-        {
-            Ui.Close(form);
-        }
-
-        CheckLabelBar Row(string name)
-        {
-            return Ui.Get<CheckLabelBar>(form, "gesturePage", name);
-        }
-
         [Test]
         public void WindowShowsItsTextsAndOnePageAtATime()
         {

@@ -13,27 +13,8 @@ namespace TELSAFEN.Tests
     /// The rules, branches and error paths that the jobs rest on.
     /// </summary>
     [TestFixture]
-    public class RuleTests
+    public class RuleTests : WindowFixture
     {
-        MainForm form;
-
-        [SetUp]
-        public void SetUp()
-        {
-            Ui.ClearRegistry();
-        }
-
-        [TearDown]
-        public void TearDown()
-        {
-            Ui.Close(form);
-        }
-
-        CheckLabelBar Row(string name)
-        {
-            return Ui.Get<CheckLabelBar>(form, "gesturePage", name);
-        }
-
         [Test]
         public void TurningActivateOffClearsDragAndReenabledRowsStayUnchecked()
         {

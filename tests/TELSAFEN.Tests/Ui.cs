@@ -8,6 +8,7 @@ using Microsoft.Win32;
 using NUnit.Framework;
 
 using TELSAFEN.Component.FunctionPage;
+using TELSAFEN.Component.FunctionPage.item;
 
 namespace TELSAFEN.Tests
 {
@@ -108,6 +109,31 @@ namespace TELSAFEN.Tests
                     if (actual.GetPixel(x, y) != expected.GetPixel(x, y))
                         return false;
             return true;
+        }
+    }
+
+    /// <summary>
+    /// Each test starts from an empty registry and closes the window it opened.
+    /// </summary>
+    public abstract class WindowFixture
+    {
+        protected MainForm form;
+
+        [SetUp]
+        public void SetUp()
+        {
+            Ui.ClearRegistry();
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            Ui.Close(form);
+        }
+
+        protected CheckLabelBar Row(string name)
+        {
+            return Ui.Get<CheckLabelBar>(form, "gesturePage", name);
         }
     }
 }
