@@ -73,8 +73,8 @@ namespace TELSAFEN
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            // The Gesture page shows itself from its own thread once it has a parent, and that
-            // needs this window's handle, so the first page is added here.
+            // The Gesture page shows itself from its own thread as soon as it has a parent, so
+            // the window gives it one only when it is being shown.
             ShowPage(gesturePage);
         }
         #endregion Contructor

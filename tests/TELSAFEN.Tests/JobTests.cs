@@ -22,14 +22,17 @@ namespace TELSAFEN.Tests
             for (int i = 0; i < buttons.Length; i++)
                 Assert.AreEqual(texts[i], Ui.Get<Button>(form, buttons[i]).Text);
 
-            string[] pages = { "touchpadPage", "gesturePage", "mousePage" };
-            foreach (string shown in new string[] { "gesturePage", "touchpadPage", "mousePage" })
-            {
-                if (shown != "gesturePage")
-                    Ui.Get<Button>(form, shown == "touchpadPage" ? "btnTouchpad" : "btnMouse").PerformClick();
-                foreach (string page in pages)
-                    Assert.AreEqual(page == shown, form.Controls.Contains(Ui.Get<Control>(form, page)), page + " while " + shown + " is chosen");
-            }
+            AssertOnlyPage("gesturePage");
+            Ui.Get<Button>(form, "btnTouchpad").PerformClick();
+            AssertOnlyPage("touchpadPage");
+            Ui.Get<Button>(form, "btnMouse").PerformClick();
+            AssertOnlyPage("mousePage");
+        }
+
+        void AssertOnlyPage(string shown)
+        {
+            foreach (string page in new string[] { "touchpadPage", "gesturePage", "mousePage" })
+                Assert.AreEqual(page == shown, form.Controls.Contains(Ui.Get<Control>(form, page)), page + " while " + shown + " is chosen");
         }
 
         [Test]
