@@ -125,6 +125,13 @@ namespace TELSAFEN.Tests
 
             Ui.Get<Button>(form, "btnApply").PerformClick();
             Assert.AreEqual(1, Ui.Stored(Ui.OtherKey, "DisableWhenDetectUSBMouse"));
+
+            // The page's list item grows to show the whole of a text it is given.
+            ListLabel tip = Ui.Get<ListLabel>(mouse, "listMouseTip");
+            tip.ItemLabel.Text = "Tip";
+            tip.Visible = true;
+            Assert.GreaterOrEqual(tip.ItemLabel.Width, tip.ItemLabel.PreferredWidth);
+            Assert.GreaterOrEqual(tip.Width, tip.ItemLabel.Right);
         }
 
         [Test]

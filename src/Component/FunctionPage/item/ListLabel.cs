@@ -88,6 +88,7 @@ namespace TELSAFEN.Component.FunctionPage.item
             // 
             // ItemLabel
             // 
+            this.ItemLabel.AutoSize = true;
             this.ItemLabel.Font = new System.Drawing.Font("Arial", 14F);
             this.ItemLabel.Location = new System.Drawing.Point(15, 0);
             this.ItemLabel.Name = "ItemLabel";
