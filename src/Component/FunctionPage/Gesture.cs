@@ -648,6 +648,8 @@ namespace TELSAFEN.Component.FunctionPage
             check_zoom.CheckStatus = Convert.ToBoolean(ElanRegistry.RegUserSetting.TwoFinger.Zoom_En);
             check_rotate.CheckStatus = Convert.ToBoolean(ElanRegistry.RegUserSetting.TwoFinger.Rotaion_En);
             check_3n4fingers.CheckStatus = Convert.ToBoolean(ElanRegistry.RegUserSetting.ThreeAndFourFinger.Win10_MultiFinger_Func_Enable);
+            check_activate.SetCheckDisable(!check_select.CheckStatus);
+            check_drag.SetCheckDisable(!check_select.CheckStatus || !check_activate.CheckStatus);
 
             // Writes the reread values straight back, with the four multi-finger keys again taken
             // from the one checkbox state.
@@ -887,6 +889,7 @@ namespace TELSAFEN.Component.FunctionPage
                 g.DrawImage(TELSAFEN.Properties.Resources.titleline_m, destRect, 0, 0, TELSAFEN.Properties.Resources.titleline_m.Width, TELSAFEN.Properties.Resources.titleline_m.Height, GraphicsUnit.Pixel, wrapMode);
             }
             g.DrawImage(TELSAFEN.Properties.Resources.titleline_r, new System.Drawing.Point(w - 5, 0));
+            g.Dispose();
             return drawingImage;
 
         }
@@ -904,6 +907,7 @@ namespace TELSAFEN.Component.FunctionPage
                 // pieces are drawn.
                 g.DrawImage(TELSAFEN.Properties.Resources.highlight_big, destRect, 0, 0, TELSAFEN.Properties.Resources.highlight_big.Width, TELSAFEN.Properties.Resources.highlight_big.Height, GraphicsUnit.Pixel, wrapMode);
             }
+            g.Dispose();
             return drawingImage;
         }
 
